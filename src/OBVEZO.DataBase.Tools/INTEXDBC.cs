@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.OleDb;
 using System.Data.OracleClient;
-using System.Data.SqlServerCe;
 using System.Data.SqlClient;
 using WPFExcelReport;
 namespace OBVEZO.DataBase.Tools

@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Threading;
 using System.Runtime.Serialization.Formatters.Soap;
 using ReflectionStudio;
-using ReflectionStudio.Infrastructure;
-using ReflectionStudio.Infrastructure.ReflectionHelper;
 using System.IO.Ports;
 
 namespace OBVEZO.DataBase.Tools

@@ -1,12 +1,8 @@
 using System.Data.OracleClient;
 using System.Data;
 using System.Runtime.CompilerServices;
-using KeywordReplacementMethods;
-using ExcelModule;
 using WPFExcelReport;
-using System.Data.SqlServerCe;
 using System.Windows;
-using OfficeOpenXml;
 
 
 namespace OBVEZO.DataBase.Tools

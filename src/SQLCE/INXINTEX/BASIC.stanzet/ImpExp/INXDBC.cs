@@ -4,7 +4,6 @@ using WPFExcelReport;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.OracleClient;
-using WPFExcelReport.Extentions;
 
 namespace OBVEZO.DataBase.Tools
 {

@@ -255,7 +255,7 @@ namespace OBVEZO.DataBase.Tools
 
             if (!IsQuery)
             {
-                InserAPZUORD(dw);
+                InsertAPZUORD(dw);
             }
             UpdateAPZUORD(dw);
 
@@ -284,7 +284,10 @@ namespace OBVEZO.DataBase.Tools
 
             MapBASTGA(ref dw, dwData);
 
-            InsertBASTGA(dw);
+            if (!IsQuery)
+            {
+                InsertBASTGA(dw);
+            }
             UpdateBASTGA(dw);
         }
         public void SaveBHSATZ(DataRow dwData, DataRow dwDispo)
@@ -640,7 +643,10 @@ namespace OBVEZO.DataBase.Tools
             }
 
             MapWASTGA(ref dw, dwData);
-            InsertWASTGA(dw);
+            if (!IsQuery)
+            {
+                InsertWASTGA(dw);
+            }
             UpdateWASTGA(dw);
 
         }

@@ -2,7 +2,6 @@ using System.Data;
 using System.Data.OracleClient; 
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using ReflectionStudio.Core.Controllers;
 
 using WPFExcelReport;
 
