@@ -1,36 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OracleClient;
-using System.IO;
 using System.Linq;
 using OBVEZO.DataBase.Tools;
-using WPFExcelReport;
 using Xunit;
+using static Fixture;
 
 public class SaveTests
 {
-    // A fresh INTEX database behind the report-service stand-in, joined as a caller does.
-    public static INTEXDBC NewDb()
-    {
-        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
-        return new INTEXDBC(new OracleConnection(), new ObvezoReptServBLClient(file));
-    }
-
-    // A row of the named columns: "COL" holds "v", "COL=X" holds X.
-    public static DataRow Row(string columns, string v = "1")
-    {
-        DataTable table = new DataTable();
-        string[] cells = columns.Split(',');
-        foreach (string cell in cells)
-            table.Columns.Add(cell.Split('=')[0]);
-        DataRow row = table.NewRow();
-        foreach (string cell in cells)
-            row[cell.Split('=')[0]] = cell.Contains("=") ? cell.Split('=')[1] : v;
-        table.Rows.Add(row);
-        return row;
-    }
-
     public static IEnumerable<object[]> Tables()
     {
         return new[]
