@@ -247,6 +247,7 @@ public class SystemAndTextTests
     [Theory]
     [InlineData("AB", 4, "AB  ")]
     [InlineData("ABCDEF", 3, "ABC")]
+    [InlineData("AB", 90, "AB                                                                                        ")]
     public void LeftPadsOrCuts(string text, int width, string expected)
     {
         Assert.Equal(expected, NewDb().Left(text, width));

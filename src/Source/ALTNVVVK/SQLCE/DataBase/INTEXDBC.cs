@@ -195,7 +195,7 @@ namespace OBVEZO.DataBase.Tools
             try
             {
                 int p = str.Length;
-                str = str + "                                                                                ";
+                str = str.PadRight(num);
                 str = str.Substring(0, num);
 
             }
