@@ -25,6 +25,10 @@ namespace WPFExcelReport
         public DataSet Execute(string commandText, Dictionary<string, string> parameters)
         {
             DataSet result = new DataSet();
+            // The columns the code orders by (lengths, years, months) are numbers in INTEX: Oracle sorts them as numbers.
+            Match orderBy = Regex.Match(commandText, @"ORDER BY\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (orderBy.Success)
+                commandText = commandText.Substring(0, orderBy.Groups[1].Index) + Regex.Replace(orderBy.Groups[1].Value, @"(^|,)\s*(\w+)", "$1CAST($2 AS REAL)");
             Match rownum = Regex.Match(commandText, @"ROWNUM\s*<\s*(\d+)\s+AND\s+", RegexOptions.IgnoreCase);
             if (rownum.Success)
                 commandText = commandText.Remove(rownum.Index, rownum.Length) + " LIMIT " + (int.Parse(rownum.Groups[1].Value) - 1);
@@ -32,6 +36,9 @@ namespace WPFExcelReport
             using (SqliteCommand command = new SqliteCommand(commandText, connection))
             {
                 connection.Open();
+                // Oracle's LIKE tells upper from lower case.
+                using (SqliteCommand caseSensitiveLike = new SqliteCommand("PRAGMA case_sensitive_like = ON", connection))
+                    caseSensitiveLike.ExecuteNonQuery();
                 foreach (KeyValuePair<string, string> parameter in parameters)
                     command.Parameters.AddWithValue(":" + parameter.Key, AsOracleCompares(parameter.Value));
                 if (commandText.TrimStart().StartsWith("SELECT", System.StringComparison.OrdinalIgnoreCase))

@@ -133,6 +133,7 @@ public class ArticleTests
         Put(db, "VAART", "VAAMANDANT=00,VAAKOLL=K1,VAAART=ABCD");
         Put(db, "VAART", "VAAMANDANT=00,VAAKOLL=K1,VAAART=XABC");
         Put(db, "VAART", "VAAMANDANT=00,VAAKOLL=K1,VAAART=ZZZ");
+        Put(db, "VAART", "VAAMANDANT=00,VAAKOLL=K1,VAAART=abc");
         DataRow asked = Row("VAAMANDANT=00,VAAKOLL=K1,VAAART=ABC");
         Assert.Equal(new[] { "K1" }, Col(db.QueryVAART(asked), "VAART", "VAAKOLL"));
         DataSet containing = db.QueryVAART(asked, 1);
@@ -179,18 +180,18 @@ public class StockTests
 {
     private const string Piece = "WBBMANDANT=00,WBBDISPOART=A1,WBBDISPOVAR=V1,WBBWAKZ=F,WBBDESS=D,WBBCOLORIT=C,WBBBESCHICH=B,WBBFARBE=F1,WBBRWKRS=R,WBBRWLFD=1,";
 
-    // Pieces 1 and 2 have 120 and 80 left; 3 is allocated; 4 is of another lot.
+    // Pieces 1 and 2 have 120 and 80 left, and WBBSSTKLG 120 and 80 (2 comes first); 3 is allocated; 4 is of another lot.
     [Theory]
     [InlineData(1, "1")]
-    [InlineData(2, "1,2")]
+    [InlineData(2, "2,1")]
     public void QueryWBBSTFindsUnallocatedPieces(int option, string expected)
     {
         INTEXDBC db = NewDb();
-        Put(db, "WBBST", Piece + "WBBLO=L1,WBBPOS=1,WBBAUFLFD=000000,WBBISTKLG=200,WBBTSTKLG=80");
-        Put(db, "WBBST", Piece + "WBBLO=L1,WBBPOS=2,WBBAUFLFD=000000,WBBISTKLG=100,WBBTSTKLG=20");
+        Put(db, "WBBST", Piece + "WBBLO=L1,WBBPOS=1,WBBAUFLFD=000000,WBBISTKLG=200,WBBTSTKLG=80,WBBSSTKLG=120");
+        Put(db, "WBBST", Piece + "WBBLO=L1,WBBPOS=2,WBBAUFLFD=000000,WBBISTKLG=100,WBBTSTKLG=20,WBBSSTKLG=80");
         Put(db, "WBBST", Piece + "WBBLO=L1,WBBPOS=3,WBBAUFLFD=000123,WBBISTKLG=300,WBBTSTKLG=0");
         Put(db, "WBBST", Piece + "WBBLO=L2,WBBPOS=4,WBBAUFLFD=000000,WBBISTKLG=300,WBBTSTKLG=0");
-        Assert.Equal(expected.Split(','), Col(db.QueryWBBST(Row(Piece + "WBBLO=L1,WBBISTKLG=95"), option), "WBBST", "WBBPOS"));
+        Assert.Equal(expected.Split(','), Col(db.QueryWBBST(Row(Piece + "WBBLO=L1,WBBISTKLG=95"), option), "WBBST", "WBBPOS", false));
     }
 
     [Fact]
