@@ -138,7 +138,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryWBBST(DataRow dwData)
         {
-            DataSet rturnTable;
             DataSet dsProxy = new DataSet();
             OracleCommand tCmd=OracleDB.CreateCommand();
             tCmd.CommandText = "SELECT * FROM WBBST  WHERE WBBMANDANT=:WBBMANDANT and WBBRWKRS=:WBBRWKRS AND WBBRWLFD=:WBBRWLFD AND WBBPOS=:WBBPOS";
@@ -149,9 +148,8 @@ namespace OBVEZO.DataBase.Tools
             dsProxy = Connect2Proxy(tCmd);
             if (dsProxy.Tables.Count>0)
             dsProxy.Tables[0].TableName = "WBBST";
-            rturnTable = dsProxy;
 
-            return rturnTable;
+            return dsProxy;
 
 
         }
@@ -164,7 +162,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryWBBST(DataRow dwData, int option)
         {
-            DataSet rturnTable;
             DataSet dsProxy = new DataSet();
             string strKlg = "0";
             OracleCommand tCmd=OracleDB.CreateCommand();
@@ -221,9 +218,8 @@ namespace OBVEZO.DataBase.Tools
             dsProxy = Connect2Proxy(tCmd);
             if (dsProxy.Tables.Count > 0)
                 dsProxy.Tables[0].TableName = "WBBST";
-            rturnTable = dsProxy;
 
-            return rturnTable;
+            return dsProxy;
 
 
         }
@@ -235,7 +231,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryWDECK(DataRow dwData, int option=1)
         {
-            DataSet rturnTable;
             DataSet dsProxy = new DataSet();
             OracleCommand tCmd=OracleDB.CreateCommand();
             switch(option)
@@ -268,9 +263,8 @@ namespace OBVEZO.DataBase.Tools
             dsProxy = Connect2Proxy(tCmd);
             if (dsProxy.Tables.Count > 0)
                 dsProxy.Tables[0].TableName = "WDECK";
-            rturnTable = dsProxy;
 
-            return rturnTable;
+            return dsProxy;
 
 
         }
@@ -286,7 +280,6 @@ namespace OBVEZO.DataBase.Tools
 
         public DataSet QueryWBBEW(DataRow dwData)
         {
-           DataSet rturnTable;
            DataSet dsProxy = new DataSet();
            OracleCommand tCmd=OracleDB.CreateCommand(); 
            tCmd.CommandText = "SELECT * FROM WBBEW WHERE WBEWMANDANT=:WBEWMANDANT AND WBEWBELEG=:WBEWBELEG AND WBEWLFDNR=:WBEWLFDNR ";
@@ -296,9 +289,8 @@ namespace OBVEZO.DataBase.Tools
            dsProxy = Connect2Proxy(tCmd);
             if (dsProxy.Tables.Count>0)
             dsProxy.Tables[0].TableName = "WBBEW";
-           rturnTable = dsProxy;
 
-           return rturnTable; 
+           return dsProxy; 
 
 
         }
@@ -309,7 +301,6 @@ namespace OBVEZO.DataBase.Tools
 
         public DataSet QueryWBDAT(DataRow dwData)
         {
-           DataSet rturnTable;
            DataSet dsProxy = new DataSet();
            OracleCommand tCmd=OracleDB.CreateCommand();
            tCmd.CommandText = "SELECT * FROM WBDAT WHERE WBMANDANT=:WBMANDANT AND WBRWKRS=:WBRWKRS AND WBRWLFD=:WBRWLFD ";
@@ -319,9 +310,8 @@ namespace OBVEZO.DataBase.Tools
            dsProxy = Connect2Proxy(tCmd);
            if (dsProxy.Tables.Count > 0)
                dsProxy.Tables[0].TableName = "WBDAT";
-           rturnTable = dsProxy;
 
-           return rturnTable; 
+           return dsProxy; 
 
 
         }
@@ -332,7 +322,6 @@ namespace OBVEZO.DataBase.Tools
 
         public DataSet QueryWBBEW(DataRow dwData, int option)
         {
-           DataSet rturnTable;
            DataSet dsProxy = new DataSet();
            OracleCommand tCmd=OracleDB.CreateCommand();
 
@@ -360,9 +349,8 @@ namespace OBVEZO.DataBase.Tools
            dsProxy = Connect2Proxy(tCmd);
            if (dsProxy.Tables.Count > 0)
                dsProxy.Tables[0].TableName = "WBBEW";
-           rturnTable = dsProxy;
 
-           return rturnTable; 
+           return dsProxy; 
 
 
         }
@@ -375,7 +363,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryWGBST(DataRow dwData, int option)
         {
-            DataSet dtStock;
             DataSet dsProxy = new DataSet();
             OracleCommand tCmd=OracleDB.CreateCommand();
 
@@ -399,9 +386,8 @@ namespace OBVEZO.DataBase.Tools
                 if (dsProxy.Tables.Count > 0)
                     dsProxy.Tables[0].TableName = "WGBST";
                
-                dtStock = dsProxy;
 
-                return dtStock;
+                return dsProxy;
         
 
 
@@ -544,7 +530,6 @@ namespace OBVEZO.DataBase.Tools
         {
 
             DataSet dsProxy = new DataSet();
-            DataSet dataset = new DataSet();
             OracleCommand tCmd=OracleDB.CreateCommand();
             tCmd.CommandText = " SELECT * FROM VAART WHERE ROWNUM<2 AND VAAMANDANT=:VAAMANDANT  AND VAAKOLL=:VAAKOLL AND VAAART =:VAAART";
 
@@ -554,9 +539,8 @@ namespace OBVEZO.DataBase.Tools
             dsProxy = Connect2Proxy(tCmd);
             if (dsProxy.Tables.Count > 0)
                 dsProxy.Tables[0].TableName = "VAART";
-            dataset = dsProxy;
 
-            return dataset;
+            return dsProxy;
 
 
         }
@@ -566,7 +550,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryVAART(DataRow dwData, int option)
         {
-            DataSet dataset = new DataSet();
             DataSet dsProxy = new DataSet();
 
             string strArt = "";
@@ -594,9 +577,8 @@ namespace OBVEZO.DataBase.Tools
             dsProxy = Connect2Proxy(tCmd);
             if (dsProxy.Tables.Count > 0)
                 dsProxy.Tables[0].TableName = "VAART";
-            dataset = dsProxy;
 
-            return dataset;
+            return dsProxy;
 
 
         }
@@ -608,7 +590,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryVAFARBEN(DataRow dwData)
         {
-            DataSet dataset;
             DataSet dsProxy = new DataSet();
             OracleCommand tCmd=OracleDB.CreateCommand();
             tCmd.CommandText = "SELECT * FROM VAFARBEN  WHERE VAFMANDANT=:VAFMANDANT AND VAFKOLL=:VAFKOLL AND VAFART =:VAFART AND VAFFARBE=:VAFFARBE";
@@ -621,9 +602,8 @@ namespace OBVEZO.DataBase.Tools
 
             if (dsProxy.Tables.Count > 0)
                 dsProxy.Tables[0].TableName = "VAFARBEN";
-            dataset = dsProxy;
 
-            return dataset;
+            return dsProxy;
 
 
         }
@@ -633,7 +613,6 @@ namespace OBVEZO.DataBase.Tools
         /// </summary>
         public DataSet QueryVAFARBEN(DataRow dwData, int option)
         {
-            DataSet dataset;
             DataSet dsProxy = new DataSet();
             OracleCommand tCmd=OracleDB.CreateCommand();
 
@@ -660,9 +639,8 @@ namespace OBVEZO.DataBase.Tools
 
             if (dsProxy.Tables.Count > 0)
                 dsProxy.Tables[0].TableName = "VAFARBEN";
-            dataset = dsProxy;
 
-            return dataset;
+            return dsProxy;
 
 
         }

@@ -17,7 +17,6 @@ namespace OBVEZO.DataBase.Tools
             DataSet resultDataSet = new DataSet();
             DataTable dtVKKOPF = null;
             DataSet dsTemp = new DataSet();
-            string MsgBoxContent = "VKKOPF";
 
             or1 = OracleDB.CreateCommand();
 
@@ -49,7 +48,6 @@ namespace OBVEZO.DataBase.Tools
             DataSet resultDataSet = new DataSet();
             DataTable dtVKPOS = null;
             DataSet dsTemp = new DataSet();
-            string MsgBoxContent = "VKPOS";
             try
             {
                 or1 = OracleDB.CreateCommand();
@@ -92,7 +90,6 @@ namespace OBVEZO.DataBase.Tools
             DataSet resultDataSet = new DataSet();
             DataTable dtVVLIEF = null;
             DataSet dsTemp = new DataSet();
-            string MsgBoxContent = "VVLIEF";
             try
             {
                 or1 = OracleDB.CreateCommand();
@@ -120,7 +117,6 @@ namespace OBVEZO.DataBase.Tools
             DataSet resultDataSet = new DataSet();
             DataTable dtVVTLIEF = null;
             DataSet dsTemp = new DataSet();
-            string MsgBoxContent = "VVTLIEF";
             try
             {
                 or1 = OracleDB.CreateCommand();
@@ -146,7 +142,6 @@ namespace OBVEZO.DataBase.Tools
         }
         public DataSet QueryZUTEI(DataRow dwData, int option = 1)
         {
-            DataSet dsZUTEI;
             DataSet resultDataSet = new DataSet();
             OracleCommand or1 = OracleDB.CreateCommand();
             switch (option)
@@ -173,8 +168,7 @@ namespace OBVEZO.DataBase.Tools
             if (resultDataSet.Tables.Count > 0)
                 resultDataSet.Tables[0].TableName = "ZUTEI";
 
-            dsZUTEI = resultDataSet;
-            return dsZUTEI;
+            return resultDataSet;
         }
         #endregion
 
@@ -194,7 +188,6 @@ namespace OBVEZO.DataBase.Tools
         {
             try
             {
-                int p = str.Length;
                 str = str.PadRight(num);
                 str = str.Substring(0, num);
 

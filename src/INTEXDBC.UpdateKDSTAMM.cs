@@ -7,7 +7,6 @@ namespace OBVEZO.DataBase.Tools
 	        public void UpdateKDSTAMM(DataRow dwData, string ITXDBVERSION="50.24")
         {
             OracleCommand cmd;
-            DataSet ds = new DataSet();
                 cmd = OracleDB.CreateCommand();
                 cmd.CommandText = "UPDATE KDSTAMM " +
                     "SET KDMANDANT=:KDMANDANT,KDKUNDNR=:KDKUNDNR,KDKUNDNA=:KDKUNDNA,KDLAND=:KDLAND,KDPLZ=:KDPLZ," +

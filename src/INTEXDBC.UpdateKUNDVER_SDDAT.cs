@@ -15,7 +15,6 @@ namespace OBVEZO
                 public void UpdateKUNDVER(DataRow dwData, string ITXDBVERSION="50.24")
                 {
                     OracleCommand oCmd;
-                    DataSet ds = new DataSet();
 
                     oCmd = OracleDB.CreateCommand();
 

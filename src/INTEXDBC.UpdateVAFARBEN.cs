@@ -8,8 +8,6 @@ namespace OBVEZO.DataBase.Tools
         public void UpdateVAFARBEN(DataRow dwData,string ITXDBVERSION="50.24")
         {
             OracleCommand DBCommand;
-            DataSet DBWorkDS;
-            DBWorkDS = new DataSet();
             DBCommand = OracleDB.CreateCommand();
             DBCommand.CommandText = " UPDATE VAFARBEN SET " +
                                         "VAFMANDANT=:VAFMANDANT," +

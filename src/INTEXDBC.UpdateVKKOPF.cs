@@ -8,7 +8,6 @@ namespace OBVEZO.DataBase.Tools
         public void UpdateVKKOPF(DataRow dwData, string ITXDBVERSION = "50.24")
 		{
 			OracleCommand UpdateVKKOPF_Cmd;
-			DataSet UpdateVKKOPF_DataSet = new DataSet();
 
 			UpdateVKKOPF_Cmd = OracleDB.CreateCommand();
 			UpdateVKKOPF_Cmd.CommandText = "UPDATE VKKOPF SET " +

@@ -16,7 +16,6 @@ namespace OBVEZO.DataBase.Tools
         public void UpdateVVTLIEF(DataRow dwData, string ITXDBVERSION = "50.24")
         {
             OracleCommand commandAdd = null;
-            DataSet dsSub = new DataSet();
 
 
 

@@ -17,7 +17,6 @@ namespace OBVEZO.DataBase.Tools
         public void UpdateWBDAT(DataRow dwData,string ITXDBVERSION="50.24")
         {
             OracleCommand command;
-            DataSet myDataSet = new DataSet();
 
             command = OracleDB.CreateCommand();
 

@@ -19,7 +19,6 @@ namespace OBVEZO.DataBase.Tools
             )
         {
         OracleCommand mysqlcomd;
-        DataSet mysqldataset = new DataSet();
         mysqlcomd = OracleDB.CreateCommand();
         mysqlcomd.CommandText = "UPDATE WGBST SET "
             + "WGMANDANT=:WGMANDANT,"
