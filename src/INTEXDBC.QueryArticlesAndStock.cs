@@ -9,9 +9,9 @@ namespace OBVEZO.DataBase.Tools
 {
     public partial class INTEXDBC : BaseFunction
     {
-        #region 信纺要求表
+        #region WTSTR表
         /// <summary>
-        /// 取得信纺要求表
+        /// 取得WTSTR表
         /// </summary>
         public DataSet QueryWTSTR(DataRow dwData,int option=1)
         {
@@ -55,9 +55,9 @@ namespace OBVEZO.DataBase.Tools
         }
 
         #endregion
-        #region 度数表
+        #region WAFARBEN表
         /// <summary>
-        /// 取得度数表
+        /// 取得WAFARBEN表
         /// </summary>
         public DataSet QueryWAFARBEN(DataRow dwData, int option = 1)
         {
@@ -97,9 +97,9 @@ namespace OBVEZO.DataBase.Tools
         }
 
         #endregion
-        #region 要求的步骤表
+        #region WASTAMM表
         /// <summary>
-        /// 取得要求的步骤表
+        /// 取得WASTAMM表
         /// </summary>
         public DataSet QueryWASTAMM(DataRow dwData)
         {
@@ -132,9 +132,9 @@ namespace OBVEZO.DataBase.Tools
         }
 
         #endregion
-        #region 步骤状态表
+        #region WBBST表
         /// <summary>
-        /// 取得步骤状态表
+        /// 取得WBBST表
         /// </summary>
         public DataSet QueryWBBST(DataRow dwData)
         {
@@ -156,9 +156,9 @@ namespace OBVEZO.DataBase.Tools
 
         #endregion
 
-        #region 步骤状态表
+        #region WBBST表
         /// <summary>
-        /// 取得步骤状态表
+        /// 取得WBBST表
         /// </summary>
         public DataSet QueryWBBST(DataRow dwData, int option)
         {
@@ -359,7 +359,7 @@ namespace OBVEZO.DataBase.Tools
         #region 库位表
 
         /// <summary>
-        /// 取得倉庫ジャ信息
+        /// 取得WGBST表
         /// </summary>
         public DataSet QueryWGBST(DataRow dwData, int option)
         {
@@ -396,9 +396,9 @@ namespace OBVEZO.DataBase.Tools
 
         #endregion
 
-        #region 入库记录表
+        #region WTEINZ表
         /// <summary>
-        /// 入库记录表
+        /// 取得WTEINZ表
         /// </summary>
 
         public DataSet QueryWTEINZ(DataRow dwData)
@@ -427,9 +427,9 @@ namespace OBVEZO.DataBase.Tools
 
         #endregion
 
-        #region 出库明细
+        #region WTPASS表
         /// <summary>
-        /// 出库明细
+        /// 取得WTPASS表
         /// </summary>
 
         public DataSet QueryWTPASS(DataRow dwData)
@@ -458,9 +458,9 @@ namespace OBVEZO.DataBase.Tools
         }
 
         #endregion
-        #region 毛长表
+        #region WTGEW表
         /// <summary>
-        /// 毛长表
+        /// 取得WTGEW表
         /// </summary>
 
         public DataSet QueryWTGEW(DataRow dwData)
@@ -490,9 +490,9 @@ namespace OBVEZO.DataBase.Tools
         }
 
         #endregion
-        #region 数据采集明细表
+        #region WTSAER表
         /// <summary>
-        /// 数据采集明细表
+        /// 取得WTSAER表
         /// </summary>
 
         public DataSet QueryWTSAER(DataRow dwData)
