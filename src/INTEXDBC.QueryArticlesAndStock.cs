@@ -125,6 +125,7 @@ namespace OBVEZO.DataBase.Tools
             catch (Exception ex)
             {
                 Tracer.Error(ex.StackTrace,ex);
+                throw;
             }
 
 

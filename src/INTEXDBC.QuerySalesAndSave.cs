@@ -80,6 +80,7 @@ namespace OBVEZO.DataBase.Tools
             catch (Exception e)
             {
                 ReflectionStudio.Core.Events.Tracer.Error(e.StackTrace, e);
+                throw;
             }
             return resultDataSet;
 
@@ -109,6 +110,7 @@ namespace OBVEZO.DataBase.Tools
             catch (Exception e)
             {
                 ReflectionStudio.Core.Events.Tracer.Error(e.StackTrace, e);
+                throw;
             }
             return resultDataSet;
         }
@@ -137,6 +139,7 @@ namespace OBVEZO.DataBase.Tools
             catch (Exception e)
             {
                 ReflectionStudio.Core.Events.Tracer.Error(e.StackTrace, e);
+                throw;
             }
             return resultDataSet;
         }

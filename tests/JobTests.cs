@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using OBVEZO.DataBase.Tools;
 using Xunit;
 using static Fixture;
@@ -86,17 +87,17 @@ public class SalesOrderTests
         Assert.Equal(new[] { "02" }, Col(db.QueryVVTLIEF(Row(note + "02")), "VVTLIEF", "VVTLIEFSCHPOS"));
     }
 
-    // These queries catch their own errors: a row without their key columns gives an empty DataSet.
+    // These queries log their errors and pass them on: a row without their key columns fails, not an empty DataSet.
     [Theory]
     [InlineData("QueryVKPOS")]
     [InlineData("QueryVVLIEF")]
     [InlineData("QueryVVTLIEF")]
     [InlineData("QueryWASTAMM")]
-    public void QueryWithoutKeyColumnsGivesAnEmptyDataSet(string query)
+    public void QueryWithoutKeyColumnsFails(string query)
     {
         var method = typeof(INTEXDBC).GetMethod(query);
         object[] args = method.GetParameters().Select((p, i) => i == 0 ? Row("OTHER") : p.DefaultValue).ToArray();
-        Assert.Empty(((DataSet)method.Invoke(NewDb(), args)).Tables);
+        Assert.IsType<ArgumentException>(Assert.Throws<TargetInvocationException>(() => method.Invoke(NewDb(), args)).InnerException);
     }
 }
 
